@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using System.Reflection;
 using BelriFen.FrameWork.Common;
 using Xunit;
 
@@ -19,6 +21,18 @@ namespace BelriFen.Ushare.BusinessFramework.Tests
                 typeof(CommonUnit.EnumBusinessStatus).GetField("Rejected"), typeof(EnumDescriptionAttribute));
             Assert.Equal("己拒绝", attribute.DefaultDescription);
             Assert.Equal("231", attribute.DefaultValueText);
+        }
+
+        [Fact]
+        public void SystemMenuValueTextResolvesBackToItsOwnMenu()
+        {
+            foreach (var field in typeof(CommonUnit.EnumSystemMenu).GetFields(BindingFlags.Public | BindingFlags.Static))
+            {
+                var valueText = ((EnumDescriptionAttribute)Attribute.GetCustomAttribute(field, typeof(EnumDescriptionAttribute))).DefaultValueText;
+                var resolved = typeof(CommonUnit.EnumSystemMenu).GetFields(BindingFlags.Public | BindingFlags.Static).First(f =>
+                    ((EnumDescriptionAttribute)Attribute.GetCustomAttribute(f, typeof(EnumDescriptionAttribute))).DefaultValueText == valueText);
+                Assert.Equal(field.Name, resolved.Name);
+            }
         }
     }
 }

@@ -887,7 +887,7 @@ namespace BelriFen.Ushare.BusinessFramework
             TheTransactionEvaluation,
             [EnumDescriptionAttribute(DefaultDescription = "账户添加", DefaultValueText = "40")]
             AccountAdd,
-            [EnumDescriptionAttribute(DefaultDescription = "消息模板", DefaultValueText = "43")]
+            [EnumDescriptionAttribute(DefaultDescription = "消息模板", DefaultValueText = "45")]
             MageTemplate,
             [EnumDescriptionAttribute(DefaultDescription = "帮助科目", DefaultValueText = "41")]
             HelpSubjects,

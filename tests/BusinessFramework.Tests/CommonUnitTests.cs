@@ -26,12 +26,12 @@ namespace BelriFen.Ushare.BusinessFramework.Tests
         [Fact]
         public void SystemMenuValueTextResolvesBackToItsOwnMenu()
         {
-            foreach (var field in typeof(CommonUnit.EnumSystemMenu).GetFields(BindingFlags.Public | BindingFlags.Static))
+            var fields = typeof(CommonUnit.EnumSystemMenu).GetFields(BindingFlags.Public | BindingFlags.Static);
+            var valueTexts = fields.Select(f =>
+                ((EnumDescriptionAttribute)Attribute.GetCustomAttribute(f, typeof(EnumDescriptionAttribute))).DefaultValueText).ToList();
+            for (var i = 0; i < fields.Length; i++)
             {
-                var valueText = ((EnumDescriptionAttribute)Attribute.GetCustomAttribute(field, typeof(EnumDescriptionAttribute))).DefaultValueText;
-                var resolved = typeof(CommonUnit.EnumSystemMenu).GetFields(BindingFlags.Public | BindingFlags.Static).First(f =>
-                    ((EnumDescriptionAttribute)Attribute.GetCustomAttribute(f, typeof(EnumDescriptionAttribute))).DefaultValueText == valueText);
-                Assert.Equal(field.Name, resolved.Name);
+                Assert.Equal(fields[i].Name, fields[valueTexts.IndexOf(valueTexts[i])].Name);
             }
         }
     }

@@ -1,6 +1,5 @@
 using System;
 using System.ServiceModel;
-using System.Runtime;
 using BelriFen.FrameWork.Common;
 
 namespace BelriFen.Ushare.BusinessFramework
